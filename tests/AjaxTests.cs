@@ -31,9 +31,10 @@ public class AjaxTests
     [Fact]
     public void EnterInsertsAsAPostedConfirmDoesAndRefreshAnswers()
     {
-        var answer = Site.Ajax(Site.Get(), "ENTER", ("PPOLIZANUMERO", "AJAX-ENTER"));
+        string numero = "AJAX-" + Guid.NewGuid().ToString("N")[..8];
+        var answer = Site.Ajax(Site.Get(), "ENTER", ("PPOLIZANUMERO", numero));
         Assert.Equal("Datos agregados", answer.GetProperty("messages")[0].GetProperty("text").GetString());
-        Assert.Equal(1L, Convert.ToInt64(Site.Scalar("SELECT count(*) FROM PCPoliza WHERE PPolizaNumero = 'AJAX-ENTER'")));
+        Assert.Equal(1L, Convert.ToInt64(Site.Scalar("SELECT count(*) FROM PCPoliza WHERE PPolizaNumero = @p0", numero)));
         Assert.Equal("false", Site.Ajax(Site.Get(), "REFRESH").GetProperty("values").GetProperty("PPOLIZARENOVACION").GetString());
     }
 }
