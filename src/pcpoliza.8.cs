@@ -523,14 +523,20 @@ namespace GeneXus.Programs {
          SendCloseFormHiddens( ) ;
       }
 
+      /* A field's value outside its range: the field's message, and the focus on its control. */
+      protected void OutOfRange079( string message, string attribute, string control )
+      {
+         GX_msglist.addItem(message, "OutOfRange", 1, attribute);
+         AnyError = 1;
+         GX_FocusControl = control;
+         AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+      }
+
       public void Valid_Pconsultafechahora( )
       {
          if ( ! ( (DateTime.MinValue==A104PConsultaFechaHora) || ( A104PConsultaFechaHora >= context.localUtil.YMDHMSToT( 1753, 1, 1, 0, 0, 0) ) ) )
          {
-            GX_msglist.addItem("Campo PConsulta Fecha Hora fuera de rango", "OutOfRange", 1, "PCONSULTAFECHAHORA");
-            AnyError = 1;
-            GX_FocusControl = edtPConsultaFechaHora_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PConsulta Fecha Hora fuera de rango", "PCONSULTAFECHAHORA", edtPConsultaFechaHora_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -539,10 +545,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( (DateTime.MinValue==A107PPlanPagoFecha) || ( A107PPlanPagoFecha >= context.localUtil.YMDToD( 1753, 1, 1)) ) )
          {
-            GX_msglist.addItem("Campo PPlan Pago Fecha fuera de rango", "OutOfRange", 1, "PPLANPAGOFECHA");
-            AnyError = 1;
-            GX_FocusControl = edtPPlanPagoFecha_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPlan Pago Fecha fuera de rango", "PPLANPAGOFECHA", edtPPlanPagoFecha_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -551,10 +554,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( (DateTime.MinValue==A109PPlanPagoPrimerVencimiento) || ( A109PPlanPagoPrimerVencimiento >= context.localUtil.YMDToD( 1753, 1, 1)) ) )
          {
-            GX_msglist.addItem("Campo PPlan Pago Primer Vencimiento fuera de rango", "OutOfRange", 1, "PPLANPAGOPRIMERVENCIMIENTO");
-            AnyError = 1;
-            GX_FocusControl = edtPPlanPagoPrimerVencimiento_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPlan Pago Primer Vencimiento fuera de rango", "PPLANPAGOPRIMERVENCIMIENTO", edtPPlanPagoPrimerVencimiento_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -563,10 +563,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( (DateTime.MinValue==A119PPlanPagoVigenciaDesde) || ( A119PPlanPagoVigenciaDesde >= context.localUtil.YMDToD( 1753, 1, 1)) ) )
          {
-            GX_msglist.addItem("Campo PPlan Pago Vigencia Desde fuera de rango", "OutOfRange", 1, "PPLANPAGOVIGENCIADESDE");
-            AnyError = 1;
-            GX_FocusControl = edtPPlanPagoVigenciaDesde_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPlan Pago Vigencia Desde fuera de rango", "PPLANPAGOVIGENCIADESDE", edtPPlanPagoVigenciaDesde_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -575,10 +572,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( (DateTime.MinValue==A120PPlanPagoVigenciaHasta) || ( A120PPlanPagoVigenciaHasta >= context.localUtil.YMDToD( 1753, 1, 1)) ) )
          {
-            GX_msglist.addItem("Campo PPlan Pago Vigencia Hasta fuera de rango", "OutOfRange", 1, "PPLANPAGOVIGENCIAHASTA");
-            AnyError = 1;
-            GX_FocusControl = edtPPlanPagoVigenciaHasta_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPlan Pago Vigencia Hasta fuera de rango", "PPLANPAGOVIGENCIAHASTA", edtPPlanPagoVigenciaHasta_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -587,10 +581,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( (DateTime.MinValue==A132PPolizaFechaEmision) || ( A132PPolizaFechaEmision >= context.localUtil.YMDToD( 1753, 1, 1)) ) )
          {
-            GX_msglist.addItem("Campo PPoliza Fecha Emision fuera de rango", "OutOfRange", 1, "PPOLIZAFECHAEMISION");
-            AnyError = 1;
-            GX_FocusControl = edtPPolizaFechaEmision_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPoliza Fecha Emision fuera de rango", "PPOLIZAFECHAEMISION", edtPPolizaFechaEmision_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -599,10 +590,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( ( A287PPolizaTipoDocumentacion == 1 ) || ( A287PPolizaTipoDocumentacion == 2 ) || ( A287PPolizaTipoDocumentacion == 3 ) || (0==A287PPolizaTipoDocumentacion) ) )
          {
-            GX_msglist.addItem("Campo PPoliza Tipo Documentacion fuera de rango", "OutOfRange", 1, "PPOLIZATIPODOCUMENTACION");
-            AnyError = 1;
-            GX_FocusControl = cmbPPolizaTipoDocumentacion_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPoliza Tipo Documentacion fuera de rango", "PPOLIZATIPODOCUMENTACION", cmbPPolizaTipoDocumentacion_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -611,10 +599,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( ( StringUtil.StrCmp(A289PPolizaParticipacion, "D") == 0 ) || ( StringUtil.StrCmp(A289PPolizaParticipacion, "L") == 0 ) || ( StringUtil.StrCmp(A289PPolizaParticipacion, "P") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A289PPolizaParticipacion)) ) )
          {
-            GX_msglist.addItem("Campo PPoliza Participacion fuera de rango", "OutOfRange", 1, "PPOLIZAPARTICIPACION");
-            AnyError = 1;
-            GX_FocusControl = cmbPPolizaParticipacion_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPoliza Participacion fuera de rango", "PPOLIZAPARTICIPACION", cmbPPolizaParticipacion_Internalname) ;
          }
          dynload_actions( ) ;
       }
@@ -623,10 +608,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( ( A290PPolizaEstado == 1 ) || ( A290PPolizaEstado == 2 ) || (0==A290PPolizaEstado) ) )
          {
-            GX_msglist.addItem("Campo PPoliza Estado fuera de rango", "OutOfRange", 1, "PPOLIZAESTADO");
-            AnyError = 1;
-            GX_FocusControl = cmbPPolizaEstado_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            OutOfRange079( "Campo PPoliza Estado fuera de rango", "PPOLIZAESTADO", cmbPPolizaEstado_Internalname) ;
          }
          dynload_actions( ) ;
       }

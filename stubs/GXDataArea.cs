@@ -21,7 +21,6 @@ namespace GeneXus.Http
       protected GxContext context;
       private readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
       private bool ajaxEventMode;
-      private bool outputEnabled = true;
       private bool jsOutputEnabled = true;
 
       public bool IsReusable { get { return false; } }
@@ -154,9 +153,9 @@ namespace GeneXus.Http
          return Convert.ToString(value, CultureInfo.InvariantCulture);
       }
 
-      protected void enableOutput( ) { outputEnabled = true; context.OutputEnabled = true; }
-      protected void disableOutput( ) { outputEnabled = false; context.OutputEnabled = false; }
-      protected bool isOutputEnabled( ) { return outputEnabled; }
+      protected void enableOutput( ) { context.OutputEnabled = true; }
+      protected void disableOutput( ) { context.OutputEnabled = false; }
+      protected bool isOutputEnabled( ) { return context.OutputEnabled; }
       protected bool isJsOutputEnabled( ) { return jsOutputEnabled; }
       protected void disableJsOutput( ) { jsOutputEnabled = false; }
 

@@ -112,38 +112,41 @@ namespace GeneXus.Utils
          context.WriteHtmlTextNl("</div>");
       }
 
-      public static void gx_label_ctrl( GxContext context, string name, string forControl, string caption, string cssClass )
+      public static void gx_label_ctrl( GxContext context, string name, string caption, string cssClass )
       {
-         string tag = forControl.Length > 0 ? "label for=\"" + Attr(forControl) + "\"" : "span id=\"" + Attr(name) + "\"";
-         context.WriteHtmlText("<" + tag + " class=\"" + cssClass + "\">");
+         context.WriteHtmlText("<span id=\"" + name + "\" class=\"" + cssClass + "\">");
          context.SendWebValue(caption);
-         context.WriteHtmlTextNl("</" + tag.Substring(0, tag.IndexOf(' ')) + ">");
+         context.WriteHtmlTextNl("</span>");
       }
 
-      public static void gx_single_line_edit( GxContext context, string name, string value, int enabled )
+      /* Each control comes with its label, in a row of its own. */
+      private static void Row( GxContext context, string name, string caption, string control )
       {
-         context.WriteHtmlTextNl("<input type=\"text\" id=\"" + name + "\" name=\"" + name + "\" value=\"" + Attr(value) + "\"" + Disabled(enabled) + ">");
+         context.WriteHtmlText("<div class=\"form-group\"><label for=\"" + name + "\" class=\"Label\">");
+         context.SendWebValue(caption);
+         context.WriteHtmlTextNl("</label>" + control + "</div>");
       }
 
-      public static void gx_checkbox_ctrl( GxContext context, string name, bool value, int enabled )
+      public static void gx_single_line_edit( GxContext context, string caption, string name, string value, int enabled )
       {
-         context.WriteHtmlTextNl("<input type=\"checkbox\" id=\"" + name + "\" name=\"" + name + "\" value=\"true\"" + (value ? " checked" : "") + Disabled(enabled) + ">");
+         Row(context, name, caption, "<input type=\"text\" id=\"" + name + "\" name=\"" + name + "\" value=\"" + Attr(value) + "\"" + Disabled(enabled) + ">");
+      }
+
+      public static void gx_checkbox_ctrl( GxContext context, string caption, string name, bool value, int enabled )
+      {
+         Row(context, name, caption, "<input type=\"checkbox\" id=\"" + name + "\" name=\"" + name + "\" value=\"true\"" + (value ? " checked" : "") + Disabled(enabled) + ">");
       }
 
       /* A value that is none of the items shows as an empty choice, so that it posts back empty. */
-      public static void gx_combobox_ctrl1( GxContext context, GXCombobox combo, string value, string name, int enabled )
+      public static void gx_combobox_ctrl1( GxContext context, string caption, GXCombobox combo, string value, string name, int enabled )
       {
-         context.WriteHtmlText("<select id=\"" + name + "\" name=\"" + name + "\"" + Disabled(enabled) + ">");
-         if ( combo.getValidValue(value).Length == 0 )
-         {
-            context.WriteHtmlText("<option value=\"\" selected></option>");
-         }
+         string options = combo.getValidValue(value).Length == 0 ? "<option value=\"\" selected></option>" : "";
          foreach ( KeyValuePair<string, string> item in combo.Items )
          {
             bool selected = StringUtil.StrCmp(item.Key, value) == 0;
-            context.WriteHtmlText("<option value=\"" + Attr(item.Key) + "\"" + (selected ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+            options += "<option value=\"" + Attr(item.Key) + "\"" + (selected ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>";
          }
-         context.WriteHtmlTextNl("</select>");
+         Row(context, name, caption, "<select id=\"" + name + "\" name=\"" + name + "\"" + Disabled(enabled) + ">" + options + "</select>");
       }
 
       /* A button posts the form with its event in _EventName. */
