@@ -20,6 +20,7 @@ namespace GeneXus.Http
    {
       protected GxContext context;
       private readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+      private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
       private bool ajaxEventMode;
       private bool jsOutputEnabled = true;
 
@@ -107,21 +108,21 @@ namespace GeneXus.Http
          foreach ( Match p in Regex.Matches(iparms, @"\{av:'(\w+)',fld:'(\w+)'") )
          {
             string posted = context.cgiGetOrNull(p.Groups[2].Value);
-            FieldInfo field = GetType().GetField(p.Groups[1].Value, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            FieldInfo field = GetType().GetField(p.Groups[1].Value, Members);
             if ( posted != null && field != null )
             {
                field.SetValue(this, FromText(field.FieldType, posted));
             }
          }
          string handler = Regex.Match(metadata, @"handler:'(\w+)'").Groups[1].Value;
-         GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(this, null);
+         GetType().GetMethod(handler, Members, null, Type.EmptyTypes, null).Invoke(this, null);
          var values = new Dictionary<string, string>();
          foreach ( Match p in Regex.Matches(oparms, @"\{av:'(\w+)',fld:'(\w+)'") )
          {
             string value;
             if ( ! context.AjaxValues.TryGetValue(p.Groups[1].Value, out value) )
             {
-               FieldInfo field = GetType().GetField(p.Groups[1].Value, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+               FieldInfo field = GetType().GetField(p.Groups[1].Value, Members);
                value = field == null ? "" : ToText(field.GetValue(this));
             }
             values[p.Groups[2].Value] = value;
