@@ -157,6 +157,7 @@ namespace GeneXus.Programs {
             EvtGridId = cgiGet( "_EventGridId");
             EvtRowId = cgiGet( "_EventRowId");
             context.wbHandled = 1;
+            standaloneModal( ) ;
             if ( ( StringUtil.StrCmp(sEvt, "ENTER") == 0 ) || ( StringUtil.Len( sEvt) == 0 ) )
             {
                btn_enter( ) ;
@@ -507,18 +508,19 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
       }
 
+      /* The answers of ENTER and REFRESH carry only the check boxes of the form's fields, so they
+         load no row: another key is loaded by VALID_PCPOLIZAID or a posted ENTER. */
       public void UserMainFullajax( )
       {
-         btn_enter( ) ;
+         if ( A98PCPolizaId == Z98PCPolizaId )
+         {
+            btn_enter( ) ;
+         }
          SendCloseFormHiddens( ) ;
       }
 
       public void Refresh( )
       {
-         if ( ! IsIns( ) )
-         {
-            getByPrimaryKey( ) ;
-         }
          standaloneModal( ) ;
          SendCloseFormHiddens( ) ;
       }

@@ -2,8 +2,9 @@
  * Stand-in for the GeneXus runtime (no registry serves it): the web page base class. It is the
  * IHttpHandler that runs a page's lifecycle for one request (initialize, InitializeDynEvents,
  * ExecuteStartEvent, then either the AJAX event named in _EventName or DispatchEvents on a POST
- * and the four RenderHtml* calls, then cleanup), and it holds the page-side helpers the page
- * calls. Only the members the project calls are here.
+ * and the four RenderHtml* calls, then cleanup; a request that fails closes its connections
+ * uncommitted), and it holds the page-side helpers the page calls. Only the members the project
+ * calls are here.
  */
 using System;
 using System.Collections.Generic;
@@ -29,28 +30,35 @@ namespace GeneXus.Http
       public void ProcessRequest( HttpContext httpContext )
       {
          context = new GxContext(httpContext);
-         initialize();
-         InitializeDynEvents();
-         if ( ExecuteStartEvent() == 1 && SupportAjaxEvent() )
+         try
          {
-            DispatchAjaxEvent(context.cgiGet("_EventName"));
+            initialize();
+            InitializeDynEvents();
+            if ( ExecuteStartEvent() == 1 && SupportAjaxEvent() )
+            {
+               DispatchAjaxEvent(context.cgiGet("_EventName"));
+            }
+            else
+            {
+               if ( StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 )
+               {
+                  DispatchEvents();
+               }
+               if ( ! context.Returning )
+               {
+                  RenderHtmlHeaders();
+                  RenderHtmlOpenForm();
+                  RenderHtmlContent();
+                  RenderHtmlCloseForm();
+                  context.WriteHtmlTextNl("</body></html>");
+               }
+            }
+            cleanup();
          }
-         else
+         finally
          {
-            if ( StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 )
-            {
-               DispatchEvents();
-            }
-            if ( ! context.Returning )
-            {
-               RenderHtmlHeaders();
-               RenderHtmlOpenForm();
-               RenderHtmlContent();
-               RenderHtmlCloseForm();
-               context.WriteHtmlTextNl("</body></html>");
-            }
+            context.DropConnections();
          }
-         cleanup();
       }
 
       public abstract void initialize( );
@@ -111,7 +119,8 @@ namespace GeneXus.Http
             FieldInfo field = GetType().GetField(p.Groups[1].Value, Members);
             if ( posted != null && field != null )
             {
-               field.SetValue(this, FromText(field.FieldType, posted));
+               /* A number too large for its field keeps the value (and message) of standaloneStartupServer's range check. */
+               try { field.SetValue(this, FromText(field.FieldType, posted)); } catch ( OverflowException ) { }
             }
          }
          string handler = Regex.Match(metadata, @"handler:'(\w+)'").Groups[1].Value;
@@ -145,7 +154,9 @@ namespace GeneXus.Http
          if ( type == typeof(string) ) return text;
          if ( type == typeof(bool) ) return StringUtil.StrToBool(text);
          if ( type == typeof(DateTime) ) return context.localUtil.CToT(text);
-         return Convert.ChangeType(context.localUtil.CToN(text, ",", "."), type, CultureInfo.InvariantCulture);
+         /* A whole-number field drops the decimals, as the page's own casts do. */
+         decimal number = context.localUtil.CToN(text, ",", ".");
+         return Convert.ChangeType(type == typeof(decimal) ? number : decimal.Truncate(number), type, CultureInfo.InvariantCulture);
       }
 
       private static string ToText( object value )

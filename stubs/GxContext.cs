@@ -38,6 +38,7 @@ namespace GeneXus.Application
       private readonly string[] pars;
       private int parIndex;
       private readonly Dictionary<string, NpgsqlConnection> connections = new Dictionary<string, NpgsqlConnection>();
+      private readonly Dictionary<string, NpgsqlTransaction> transactions = new Dictionary<string, NpgsqlTransaction>();
 
       public short wbGlbDoneStart;
       public short wbHandled;
@@ -114,6 +115,8 @@ namespace GeneXus.Application
          Returning = true;
       }
 
+      /* A request's work on a data store is one transaction, committed when its connections close,
+         so that a row locked to check it stays locked until it is written. */
       public NpgsqlConnection GetConnection( string dataStore )
       {
          NpgsqlConnection connection;
@@ -122,12 +125,22 @@ namespace GeneXus.Application
             connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings[dataStore].ConnectionString);
             connection.Open();
             connections[dataStore] = connection;
+            transactions[dataStore] = connection.BeginTransaction();
          }
          return connection;
       }
 
       public void CloseConnections( )
       {
+         foreach ( NpgsqlTransaction transaction in transactions.Values ) transaction.Commit();
+         DropConnections();
+      }
+
+      /* Closes the connections that are still open, uncommitted: after a failed request, its work
+         is rolled back and its locks are let go. */
+      public void DropConnections( )
+      {
+         transactions.Clear();
          foreach ( NpgsqlConnection connection in connections.Values ) connection.Dispose();
          connections.Clear();
       }

@@ -98,11 +98,12 @@ namespace GeneXus.Utils
 
       public string DToC( DateTime d, int dateFormat, string separator ) { return TToC(d, 10, 0, 0, dateFormat, separator, ":", " "); }
 
-      /* dateLength 8 writes dd/mm/yy, 10 writes dd/mm/yyyy; timeLength 5 adds hh:mm, 8 hh:mm:ss. */
+      /* dateLength 8 writes dd/mm/yy (a year outside 1950-2049 with four digits, so that it reads
+         back the same), 10 writes dd/mm/yyyy; timeLength 5 adds hh:mm, 8 hh:mm:ss. */
       public string TToC( DateTime t, int dateLength, int timeLength, int ampm, int dateFormat, string dateSeparator, string timeSeparator, string separator )
       {
          if ( t == DateTime.MinValue ) return "";
-         string text = t.ToString("dd" + dateSeparator + "MM" + dateSeparator + (dateLength == 8 ? "yy" : "yyyy"), CultureInfo.InvariantCulture);
+         string text = t.ToString("dd" + dateSeparator + "MM" + dateSeparator + (dateLength == 8 && t.Year >= 1950 && t.Year < 2050 ? "yy" : "yyyy"), CultureInfo.InvariantCulture);
          if ( timeLength >= 5 ) text += separator + t.ToString("HH" + timeSeparator + "mm", CultureInfo.InvariantCulture);
          if ( timeLength >= 8 ) text += timeSeparator + t.ToString("ss", CultureInfo.InvariantCulture);
          return text;

@@ -16,6 +16,11 @@ public class AjaxTests
 
         var unknown = Site.Ajax(Site.Get(), "VALID_PCPOLIZAID", ("PCPOLIZAID", "999999999"));
         Assert.Equal("INS", unknown.GetProperty("values").GetProperty("vMODE").GetString());
+
+        var withDecimals = Site.Ajax(Site.Get(), "VALID_PCPOLIZAID", ("PCPOLIZAID", id + ",6"));
+        Assert.Equal(id.ToString(), withDecimals.GetProperty("hiddens").GetProperty("Z98PCPolizaId").GetString());
+        var tooLong = Site.Ajax(Site.Get(), "VALID_PCPOLIZAID", ("PCPOLIZAID", "99999999999999999999"));
+        Assert.Equal("Número no válido", tooLong.GetProperty("messages")[0].GetProperty("text").GetString());
     }
 
     [Theory]
@@ -36,5 +41,23 @@ public class AjaxTests
         Assert.Equal("Datos agregados", answer.GetProperty("messages")[0].GetProperty("text").GetString());
         Assert.Equal(1L, Convert.ToInt64(Site.Scalar("SELECT count(*) FROM PCPoliza WHERE PPolizaNumero = @p0", numero)));
         Assert.Equal("false", Site.Ajax(Site.Get(), "REFRESH").GetProperty("values").GetProperty("PPOLIZARENOVACION").GetString());
+    }
+
+    // The answers of ENTER and REFRESH carry no field but the check boxes: the hidden fields they
+    // send must still belong to the row that the form shows.
+    [Fact]
+    public void EnterAndRefreshKeepTheFormsRowAndItsCheck()
+    {
+        long id = Site.Insert("AJAX-R"), other = Site.Insert("AJAX-O");
+        var page = Site.Load(id);
+        Site.Scalar("UPDATE PCPoliza SET PPolizaNumero = 'BY-OTHER' WHERE PCPolizaId = @p0", id);
+        var refreshed = Site.Post(page, "ENTER", Site.Hiddens(Site.Ajax(page, "REFRESH")));
+        Assert.Equal(new[] { "PCPoliza fue cambiado por otro usuario" }, refreshed.Messages);
+        Assert.Equal("BY-OTHER", Site.Row(id)["ppolizanumero"]);
+
+        page = Site.Load(id);
+        var entered = Site.Ajax(page, "ENTER", ("PCPOLIZAID", other.ToString()));
+        Site.Post(page, "ENTER", Site.Hiddens(entered).Append(("PCPOLIZAID", other.ToString())).ToArray());
+        Assert.Equal("AJAX-O", Site.Row(other)["ppolizanumero"]);
     }
 }

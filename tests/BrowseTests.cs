@@ -10,7 +10,9 @@ public class BrowseTests
     public void ButtonsMoveInKeyOrderAndStopAtEitherEnd()
     {
         Site.Scalar("DELETE FROM PCPoliza");
-        Assert.Equal(new[] { NoMore }, Site.Post(Site.Get(), "FIRST").Messages);
+        var none = Site.Post(Site.Get(), "FIRST");
+        Assert.Equal(new[] { NoMore }, none.Messages);
+        Assert.Equal(("INS", true), (none.Mode, none.Disabled("BTN_DELETE")));
         long a = Site.Insert("A"), b = Site.Insert("B"), c = Site.Insert("C");
 
         var page = Site.Post(Site.Get(), "FIRST");

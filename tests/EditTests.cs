@@ -36,10 +36,11 @@ public class EditTests
     public void AChangeBehindThePagesBackIsRefusedAndAnUnchangedSavePasses()
     {
         long id = Site.Insert("CONC-1");
-        Site.Scalar("UPDATE PCPoliza SET PConsultaFechaHora = '2024-05-06 07:08:09', PPolizaRenovacion = true WHERE PCPolizaId = @p0", id);
+        Site.Scalar("UPDATE PCPoliza SET PConsultaFechaHora = '2024-05-06 07:08:09', PPolizaRenovacion = true, PPlanPagoVigenciaHasta = '2055-12-31', PPlanPagoVigenciaDesde = '1940-01-01' WHERE PCPolizaId = @p0", id);
         var saved = Site.Post(Site.Load(id), "ENTER");
         Assert.Equal(new[] { "Datos actualizados" }, saved.Messages);
         Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 0), Site.Row(id)["pconsultafechahora"]);
+        Assert.Equal((new DateOnly(2055, 12, 31), new DateOnly(1940, 1, 1)), (Site.Row(id)["pplanpagovigenciahasta"], Site.Row(id)["pplanpagovigenciadesde"]));
 
         var page = Site.Load(id);
         Site.Scalar("UPDATE PCPoliza SET PPlanPagoCuotas = 99 WHERE PCPolizaId = @p0", id);

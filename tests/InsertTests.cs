@@ -15,7 +15,7 @@ public class InsertTests
         ("PPOLIZANUMERO", "ADD-1"), ("PPOLIZAENDOSONUMEROS", "2"), ("PPLANPAGOMONTOCLP", "999,99"), ("PPOLIZAFECHAEMISION", "20/01/2024"),
         ("PTESORERIAPAGOFOLIO", "4444"), ("PTESORERIAPAGOFOLIOCOMPROBANTE", "TC"), ("PPLANPAGODOCUMENTADODESC", "Desc"),
         ("PPOLIZAREASEGUROFACULTATIVO", "true"), ("PESTADOCOMPROBANTEPAGO", "OK"), ("PFACTURAID", "88"), ("PDOCUMENTOTRIBUTARIOCODIGO", "33"),
-        ("PFACTURAFOLIOTRIBUTARIO", "FT1"), ("PNROPROPUESTA", "NP1"), ("PTIPOENDOSONOMBRE", "TE"), ("PPOLIZAENDOSOMONTO", "5,25"),
+        ("PFACTURAFOLIOTRIBUTARIO", "FT1"), ("PNROPROPUESTA", "NP1"), ("PTIPOENDOSONOMBRE", "<TE>"), ("PPOLIZAENDOSOMONTO", "5,25"),
         ("PCONTRATANTEID", "99"), ("PMONEDACODIGO", "UF"), ("PCORREDORCODIDENTIFICADOR", "CC"), ("PCORREDORNOMBRE", "Broker"),
         ("PPOLIZARENOVACION", "true"), ("PPOLIZACOASEGURO", "true"), ("PPOLIZATIPODOCUMENTACION", "2"), ("PPOLIZAPROVISORIA", "true"),
         ("PPOLIZAPARTICIPACION", "L"), ("PPOLIZAESTADO", "1"),
@@ -36,7 +36,7 @@ public class InsertTests
         Assert.Equal(new DateTime(2024, 3, 15, 10, 30, 0), row["pconsultafechahora"]);
         Assert.Equal(new DateOnly(2024, 2, 1), row["pplanpagofecha"]);
         Assert.Equal(new DateOnly(2024, 1, 20), row["ppolizafechaemision"]);
-        Assert.Equal("Ana Pérez", row["pcontratantenombrecompleto"]);
+        Assert.Equal(("Ana Pérez", "<TE>"), (row["pcontratantenombrecompleto"], row["ptipoendosonombre"]));
         Assert.Equal(4444L, row["ptesoreriapagofolio"]);
         Assert.Equal((short)2, row["ppolizatipodocumentacion"]);
         Assert.Equal("L", row["ppolizaparticipacion"]);

@@ -28,6 +28,10 @@ public static class Site
 
     public static Page Load(long id) => Post(Get(), "ENTER", ("PCPOLIZAID", id.ToString()));
 
+    // The hidden fields of an AJAX answer, as pcpoliza.js puts them into the form.
+    public static (string, string)[] Hiddens(JsonElement answer) =>
+        answer.GetProperty("hiddens").EnumerateObject().Select(h => (h.Name, h.Value.GetString()!)).ToArray();
+
     public static object? Scalar(string sql, params object[] args)
     {
         using var connection = new NpgsqlConnection(Db);

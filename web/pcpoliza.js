@@ -12,7 +12,7 @@
   var amounts = ["PPLANPAGOMONTO", "PPLANPAGOINTERESTOTAL", "PPLANPAGOMONTOFINAL", "PPLANPAGOMONTOCLP", "PPOLIZAENDOSOMONTO"];
   document.body.style.opacity = 1;
   form.addEventListener("keydown", function (e) {
-    if (e.key === "Enter" && e.target.tagName === "INPUT") {
+    if (e.key === "Enter" && e.target.tagName === "INPUT" && e.target.type !== "submit") {
       e.preventDefault();
       form._EventName.value = "ENTER";
       form.submit();
