@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 		{
 			A100PPlanPagoId = 0;
 			n100PPlanPagoId = false;
-			AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( (decimal)(A100PPlanPagoId), 10, 0));
+			AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( A100PPlanPagoId, 10, 0));
 			n100PPlanPagoId = (0 == A100PPlanPagoId);
 			A101PPlanPagoDocumentadoFolio = "";
 			n101PPlanPagoDocumentadoFolio = false;
@@ -17,7 +17,7 @@ namespace GeneXus.Programs
 			n101PPlanPagoDocumentadoFolio = String.IsNullOrEmpty(StringUtil.RTrim( A101PPlanPagoDocumentadoFolio));
 			A102PPlanPagoCuotas = 0;
 			n102PPlanPagoCuotas = false;
-			AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A102PPlanPagoCuotas), 4, 0));
+			AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( A102PPlanPagoCuotas, 4, 0));
 			n102PPlanPagoCuotas = (0 == A102PPlanPagoCuotas);
 			A103PPlanPagoMonto = 0;
 			n103PPlanPagoMonto = false;
@@ -29,11 +29,11 @@ namespace GeneXus.Programs
 			n104PConsultaFechaHora = (DateTime.MinValue == A104PConsultaFechaHora);
 			A105PCorredorId = 0;
 			n105PCorredorId = false;
-			AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( (decimal)(A105PCorredorId), 10, 0));
+			AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( A105PCorredorId, 10, 0));
 			n105PCorredorId = (0 == A105PCorredorId);
 			A106PPlanPagoCantidadCuotas = 0;
 			n106PPlanPagoCantidadCuotas = false;
-			AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A106PPlanPagoCantidadCuotas), 4, 0));
+			AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( A106PPlanPagoCantidadCuotas, 4, 0));
 			n106PPlanPagoCantidadCuotas = (0 == A106PPlanPagoCantidadCuotas);
 			A107PPlanPagoFecha = DateTime.MinValue;
 			n107PPlanPagoFecha = false;
@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			n107PPlanPagoFecha = (DateTime.MinValue == A107PPlanPagoFecha);
 			A108PPlanPagoDiaVencimientoMes = 0;
 			n108PPlanPagoDiaVencimientoMes = false;
-			AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A108PPlanPagoDiaVencimientoMes), 4, 0));
+			AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A108PPlanPagoDiaVencimientoMes, 4, 0));
 			n108PPlanPagoDiaVencimientoMes = (0 == A108PPlanPagoDiaVencimientoMes);
 			A109PPlanPagoPrimerVencimiento = DateTime.MinValue;
 			n109PPlanPagoPrimerVencimiento = false;
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
 			n111PFormaPagoPlanDescripcion = String.IsNullOrEmpty(StringUtil.RTrim( A111PFormaPagoPlanDescripcion));
 			A126PPlanPagoTasaInteres = 0;
 			n126PPlanPagoTasaInteres = false;
-			AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( (decimal)(A126PPlanPagoTasaInteres), 4, 0));
+			AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( A126PPlanPagoTasaInteres, 4, 0));
 			n126PPlanPagoTasaInteres = (0 == A126PPlanPagoTasaInteres);
 			A113PPlanPagoInteresTotal = 0;
 			n113PPlanPagoInteresTotal = false;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			n123PPolizaNumero = String.IsNullOrEmpty(StringUtil.RTrim( A123PPolizaNumero));
 			A124PPolizaEndosoNumeros = 0;
 			n124PPolizaEndosoNumeros = false;
-			AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A124PPolizaEndosoNumeros), 4, 0));
+			AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( A124PPolizaEndosoNumeros, 4, 0));
 			n124PPolizaEndosoNumeros = (0 == A124PPolizaEndosoNumeros);
 			A125PPlanPagoMontoCLP = 0;
 			n125PPlanPagoMontoCLP = false;
@@ -117,7 +117,7 @@ namespace GeneXus.Programs
 			n132PPolizaFechaEmision = (DateTime.MinValue == A132PPolizaFechaEmision);
 			A133PTesoreriaPagoFolio = 0;
 			n133PTesoreriaPagoFolio = false;
-			AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A133PTesoreriaPagoFolio), 10, 0));
+			AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( A133PTesoreriaPagoFolio, 10, 0));
 			n133PTesoreriaPagoFolio = (0 == A133PTesoreriaPagoFolio);
 			A134PTesoreriaPagoFolioComprobante = "";
 			n134PTesoreriaPagoFolioComprobante = false;
@@ -137,7 +137,7 @@ namespace GeneXus.Programs
 			n161PEstadoComprobantePago = String.IsNullOrEmpty(StringUtil.RTrim( A161PEstadoComprobantePago));
 			A275PFacturaId = 0;
 			n275PFacturaId = false;
-			AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( (decimal)(A275PFacturaId), 10, 0));
+			AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( A275PFacturaId, 10, 0));
 			n275PFacturaId = (0 == A275PFacturaId);
 			A276PDocumentoTributarioCodigo = "";
 			n276PDocumentoTributarioCodigo = false;
@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 			n280PPolizaEndosoMonto = (0 == A280PPolizaEndosoMonto);
 			A281PContratanteId = 0;
 			n281PContratanteId = false;
-			AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( (decimal)(A281PContratanteId), 10, 0));
+			AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( A281PContratanteId, 10, 0));
 			n281PContratanteId = (0 == A281PContratanteId);
 			A282PMonedaCodigo = "";
 			n282PMonedaCodigo = false;
@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 			n286PPolizaCoaseguro = !A286PPolizaCoaseguro;
 			A287PPolizaTipoDocumentacion = 0;
 			n287PPolizaTipoDocumentacion = false;
-			AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( (decimal)(A287PPolizaTipoDocumentacion), 1, 0));
+			AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( A287PPolizaTipoDocumentacion, 1, 0));
 			n287PPolizaTipoDocumentacion = (0 == A287PPolizaTipoDocumentacion);
 			A288PPolizaProvisoria = false;
 			n288PPolizaProvisoria = false;
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 			n289PPolizaParticipacion = String.IsNullOrEmpty(StringUtil.RTrim( A289PPolizaParticipacion));
 			A290PPolizaEstado = 0;
 			n290PPolizaEstado = false;
-			AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( (decimal)(A290PPolizaEstado), 1, 0));
+			AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( A290PPolizaEstado, 1, 0));
 			n290PPolizaEstado = (0 == A290PPolizaEstado);
 			Z100PPlanPagoId = 0;
 			Z101PPlanPagoDocumentadoFolio = "";
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 		protected void InitAll079( )
 		{
 			A98PCPolizaId = 0;
-			AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( (decimal)(A98PCPolizaId), 10, 0));
+			AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( A98PCPolizaId, 10, 0));
 			InitializeNonKey079( );
 		}
 

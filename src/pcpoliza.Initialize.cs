@@ -31,11 +31,11 @@ namespace GeneXus.Programs {
          // DateTime.MinValue marks an empty date throughout: in the Z, A and ZZ sets and in every
          // date buffer. DateTime cannot hold null, so code that tests for an unset date has to
          // compare against this value.
-         Z104PConsultaFechaHora = (DateTime)(DateTime.MinValue);
+         Z104PConsultaFechaHora = DateTime.MinValue;
          // The plan date and the first due date both reset to DateTime.MinValue. A test such as
          // Z107 < Z109 is therefore false after initialize, because the two are equal.
-         Z107PPlanPagoFecha = (DateTime)(DateTime.MinValue);
-         Z109PPlanPagoPrimerVencimiento = (DateTime)(DateTime.MinValue);
+         Z107PPlanPagoFecha = DateTime.MinValue;
+         Z109PPlanPagoPrimerVencimiento = DateTime.MinValue;
          Z110PFormaPagoPlanCodigo = "";
          Z111PFormaPagoPlanDescripcion = "";
          Z115PMonedaPlanPagoCodigo = "";
@@ -43,14 +43,14 @@ namespace GeneXus.Programs {
          Z118PPlanPagoFolio = "";
          // The validity start and end both become DateTime.MinValue, so an untouched record has
          // equal start and end dates rather than absent ones.
-         Z119PPlanPagoVigenciaDesde = (DateTime)(DateTime.MinValue);
-         Z120PPlanPagoVigenciaHasta = (DateTime)(DateTime.MinValue);
+         Z119PPlanPagoVigenciaDesde = DateTime.MinValue;
+         Z120PPlanPagoVigenciaHasta = DateTime.MinValue;
          // Contracting party, policy, treasury, invoice and broker columns are reset in the same
          // way as the plan's own columns, with text to "" and dates to MinValue.
          Z121PContratanteCodIdentificador = "";
          Z122PContratanteNombreCompleto = "";
          Z123PPolizaNumero = "";
-         Z132PPolizaFechaEmision = (DateTime)(DateTime.MinValue);
+         Z132PPolizaFechaEmision = DateTime.MinValue;
          // The treasury receipt folio is text in this member, while the PTesoreriaPagoFolio column
          // in the buffers is a long. The two cannot be assigned to each other without a
          // conversion.
@@ -103,22 +103,22 @@ namespace GeneXus.Programs {
          // dates to DateTime.MinValue. This keeps the two sets equal until a row is loaded into
          // one of them.
          A101PPlanPagoDocumentadoFolio = "";
-         A104PConsultaFechaHora = (DateTime)(DateTime.MinValue);
-         A107PPlanPagoFecha = (DateTime)(DateTime.MinValue);
-         A109PPlanPagoPrimerVencimiento = (DateTime)(DateTime.MinValue);
+         A104PConsultaFechaHora = DateTime.MinValue;
+         A107PPlanPagoFecha = DateTime.MinValue;
+         A109PPlanPagoPrimerVencimiento = DateTime.MinValue;
          A110PFormaPagoPlanCodigo = "";
          A111PFormaPagoPlanDescripcion = "";
          A115PMonedaPlanPagoCodigo = "";
          A116PMonedaPlanPagoDescripcion = "";
          A118PPlanPagoFolio = "";
-         A119PPlanPagoVigenciaDesde = (DateTime)(DateTime.MinValue);
-         A120PPlanPagoVigenciaHasta = (DateTime)(DateTime.MinValue);
+         A119PPlanPagoVigenciaDesde = DateTime.MinValue;
+         A120PPlanPagoVigenciaHasta = DateTime.MinValue;
          A121PContratanteCodIdentificador = "";
          A122PContratanteNombreCompleto = "";
          // The policy number is text in A, Z, ZZ and every buffer set, so it is never treated as a
          // number anywhere in this class.
          A123PPolizaNumero = "";
-         A132PPolizaFechaEmision = (DateTime)(DateTime.MinValue);
+         A132PPolizaFechaEmision = DateTime.MinValue;
          A134PTesoreriaPagoFolioComprobante = "";
          A135PPlanPagoDocumentadoDesc = "";
          A161PEstadoComprobantePago = "";
@@ -495,22 +495,22 @@ namespace GeneXus.Programs {
          // The ZZ members are a third copy of the same text and date columns. They are reset to
          // the same values, so the A, Z and ZZ sets all agree when this method ends.
          ZZ101PPlanPagoDocumentadoFolio = "";
-         ZZ104PConsultaFechaHora = (DateTime)(DateTime.MinValue);
-         ZZ107PPlanPagoFecha = (DateTime)(DateTime.MinValue);
-         ZZ109PPlanPagoPrimerVencimiento = (DateTime)(DateTime.MinValue);
+         ZZ104PConsultaFechaHora = DateTime.MinValue;
+         ZZ107PPlanPagoFecha = DateTime.MinValue;
+         ZZ109PPlanPagoPrimerVencimiento = DateTime.MinValue;
          ZZ110PFormaPagoPlanCodigo = "";
          ZZ111PFormaPagoPlanDescripcion = "";
          ZZ115PMonedaPlanPagoCodigo = "";
          ZZ116PMonedaPlanPagoDescripcion = "";
          ZZ118PPlanPagoFolio = "";
-         ZZ119PPlanPagoVigenciaDesde = (DateTime)(DateTime.MinValue);
-         ZZ120PPlanPagoVigenciaHasta = (DateTime)(DateTime.MinValue);
+         ZZ119PPlanPagoVigenciaDesde = DateTime.MinValue;
+         ZZ120PPlanPagoVigenciaHasta = DateTime.MinValue;
          ZZ121PContratanteCodIdentificador = "";
          ZZ122PContratanteNombreCompleto = "";
          ZZ123PPolizaNumero = "";
          // Policy issue dates in all three copies start at DateTime.MinValue, like every other
          // date here.
-         ZZ132PPolizaFechaEmision = (DateTime)(DateTime.MinValue);
+         ZZ132PPolizaFechaEmision = DateTime.MinValue;
          ZZ134PTesoreriaPagoFolioComprobante = "";
          ZZ135PPlanPagoDocumentadoDesc = "";
          ZZ161PEstadoComprobantePago = "";

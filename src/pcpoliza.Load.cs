@@ -16,13 +16,13 @@ namespace GeneXus.Programs {
 				RcdFound9 = 1;
 				A100PPlanPagoId = T00074_A100PPlanPagoId[0];
 				n100PPlanPagoId = T00074_n100PPlanPagoId[0];
-				AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( (decimal)(A100PPlanPagoId), 10, 0));
+				AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( A100PPlanPagoId, 10, 0));
 				A101PPlanPagoDocumentadoFolio = T00074_A101PPlanPagoDocumentadoFolio[0];
 				n101PPlanPagoDocumentadoFolio = T00074_n101PPlanPagoDocumentadoFolio[0];
 				AssignAttri("", false, "A101PPlanPagoDocumentadoFolio", A101PPlanPagoDocumentadoFolio);
 				A102PPlanPagoCuotas = T00074_A102PPlanPagoCuotas[0];
 				n102PPlanPagoCuotas = T00074_n102PPlanPagoCuotas[0];
-				AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A102PPlanPagoCuotas), 4, 0));
+				AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( A102PPlanPagoCuotas, 4, 0));
 				A103PPlanPagoMonto = T00074_A103PPlanPagoMonto[0];
 				n103PPlanPagoMonto = T00074_n103PPlanPagoMonto[0];
 				AssignAttri("", false, "A103PPlanPagoMonto", StringUtil.LTrimStr( A103PPlanPagoMonto, 15, 2));
@@ -31,16 +31,16 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A104PConsultaFechaHora", context.localUtil.TToC( A104PConsultaFechaHora, 8, 5, 0, 3, "/", ":", " "));
 				A105PCorredorId = T00074_A105PCorredorId[0];
 				n105PCorredorId = T00074_n105PCorredorId[0];
-				AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( (decimal)(A105PCorredorId), 10, 0));
+				AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( A105PCorredorId, 10, 0));
 				A106PPlanPagoCantidadCuotas = T00074_A106PPlanPagoCantidadCuotas[0];
 				n106PPlanPagoCantidadCuotas = T00074_n106PPlanPagoCantidadCuotas[0];
-				AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A106PPlanPagoCantidadCuotas), 4, 0));
+				AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( A106PPlanPagoCantidadCuotas, 4, 0));
 				A107PPlanPagoFecha = T00074_A107PPlanPagoFecha[0];
 				n107PPlanPagoFecha = T00074_n107PPlanPagoFecha[0];
 				AssignAttri("", false, "A107PPlanPagoFecha", context.localUtil.Format(A107PPlanPagoFecha, "99/99/99"));
 				A108PPlanPagoDiaVencimientoMes = T00074_A108PPlanPagoDiaVencimientoMes[0];
 				n108PPlanPagoDiaVencimientoMes = T00074_n108PPlanPagoDiaVencimientoMes[0];
-				AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A108PPlanPagoDiaVencimientoMes), 4, 0));
+				AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A108PPlanPagoDiaVencimientoMes, 4, 0));
 				A109PPlanPagoPrimerVencimiento = T00074_A109PPlanPagoPrimerVencimiento[0];
 				n109PPlanPagoPrimerVencimiento = T00074_n109PPlanPagoPrimerVencimiento[0];
 				AssignAttri("", false, "A109PPlanPagoPrimerVencimiento", context.localUtil.Format(A109PPlanPagoPrimerVencimiento, "99/99/99"));
@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A111PFormaPagoPlanDescripcion", A111PFormaPagoPlanDescripcion);
 				A126PPlanPagoTasaInteres = T00074_A126PPlanPagoTasaInteres[0];
 				n126PPlanPagoTasaInteres = T00074_n126PPlanPagoTasaInteres[0];
-				AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( (decimal)(A126PPlanPagoTasaInteres), 4, 0));
+				AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( A126PPlanPagoTasaInteres, 4, 0));
 				A113PPlanPagoInteresTotal = T00074_A113PPlanPagoInteresTotal[0];
 				n113PPlanPagoInteresTotal = T00074_n113PPlanPagoInteresTotal[0];
 				AssignAttri("", false, "A113PPlanPagoInteresTotal", StringUtil.LTrimStr( A113PPlanPagoInteresTotal, 15, 2));
@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A123PPolizaNumero", A123PPolizaNumero);
 				A124PPolizaEndosoNumeros = T00074_A124PPolizaEndosoNumeros[0];
 				n124PPolizaEndosoNumeros = T00074_n124PPolizaEndosoNumeros[0];
-				AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A124PPolizaEndosoNumeros), 4, 0));
+				AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( A124PPolizaEndosoNumeros, 4, 0));
 				A125PPlanPagoMontoCLP = T00074_A125PPlanPagoMontoCLP[0];
 				n125PPlanPagoMontoCLP = T00074_n125PPlanPagoMontoCLP[0];
 				AssignAttri("", false, "A125PPlanPagoMontoCLP", StringUtil.LTrimStr( A125PPlanPagoMontoCLP, 15, 2));
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A132PPolizaFechaEmision", context.localUtil.Format(A132PPolizaFechaEmision, "99/99/9999"));
 				A133PTesoreriaPagoFolio = T00074_A133PTesoreriaPagoFolio[0];
 				n133PTesoreriaPagoFolio = T00074_n133PTesoreriaPagoFolio[0];
-				AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A133PTesoreriaPagoFolio), 10, 0));
+				AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( A133PTesoreriaPagoFolio, 10, 0));
 				A134PTesoreriaPagoFolioComprobante = T00074_A134PTesoreriaPagoFolioComprobante[0];
 				n134PTesoreriaPagoFolioComprobante = T00074_n134PTesoreriaPagoFolioComprobante[0];
 				AssignAttri("", false, "A134PTesoreriaPagoFolioComprobante", A134PTesoreriaPagoFolioComprobante);
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A161PEstadoComprobantePago", A161PEstadoComprobantePago);
 				A275PFacturaId = T00074_A275PFacturaId[0];
 				n275PFacturaId = T00074_n275PFacturaId[0];
-				AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( (decimal)(A275PFacturaId), 10, 0));
+				AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( A275PFacturaId, 10, 0));
 				A276PDocumentoTributarioCodigo = T00074_A276PDocumentoTributarioCodigo[0];
 				n276PDocumentoTributarioCodigo = T00074_n276PDocumentoTributarioCodigo[0];
 				AssignAttri("", false, "A276PDocumentoTributarioCodigo", A276PDocumentoTributarioCodigo);
@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A280PPolizaEndosoMonto", StringUtil.LTrimStr( A280PPolizaEndosoMonto, 15, 2));
 				A281PContratanteId = T00074_A281PContratanteId[0];
 				n281PContratanteId = T00074_n281PContratanteId[0];
-				AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( (decimal)(A281PContratanteId), 10, 0));
+				AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( A281PContratanteId, 10, 0));
 				A282PMonedaCodigo = T00074_A282PMonedaCodigo[0];
 				n282PMonedaCodigo = T00074_n282PMonedaCodigo[0];
 				AssignAttri("", false, "A282PMonedaCodigo", A282PMonedaCodigo);
@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A286PPolizaCoaseguro", A286PPolizaCoaseguro);
 				A287PPolizaTipoDocumentacion = T00074_A287PPolizaTipoDocumentacion[0];
 				n287PPolizaTipoDocumentacion = T00074_n287PPolizaTipoDocumentacion[0];
-				AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( (decimal)(A287PPolizaTipoDocumentacion), 1, 0));
+				AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( A287PPolizaTipoDocumentacion, 1, 0));
 				A288PPolizaProvisoria = T00074_A288PPolizaProvisoria[0];
 				n288PPolizaProvisoria = T00074_n288PPolizaProvisoria[0];
 				AssignAttri("", false, "A288PPolizaProvisoria", A288PPolizaProvisoria);
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "A289PPolizaParticipacion", A289PPolizaParticipacion);
 				A290PPolizaEstado = T00074_A290PPolizaEstado[0];
 				n290PPolizaEstado = T00074_n290PPolizaEstado[0];
-				AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( (decimal)(A290PPolizaEstado), 1, 0));
+				AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( A290PPolizaEstado, 1, 0));
 				ZM079( -10) ;
 			}
 			pr_default.close(2);

@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPCPolizaId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPCPolizaId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
             {
                A98PCPolizaId = (long)(context.localUtil.CToN( cgiGet( edtPCPolizaId_Internalname), ",", "."));
-               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( (decimal)(A98PCPolizaId), 10, 0));
+               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( A98PCPolizaId, 10, 0));
             }
             else
             {
@@ -136,13 +136,13 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A98PCPolizaId = 0;
-               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( (decimal)(A98PCPolizaId), 10, 0));
+               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( A98PCPolizaId, 10, 0));
             }
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) ) )
             {
                A100PPlanPagoId = (long)(context.localUtil.CToN( cgiGet( edtPPlanPagoId_Internalname), ",", "."));
                n100PPlanPagoId = false;
-               AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( (decimal)(A100PPlanPagoId), 10, 0));
+               AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( A100PPlanPagoId, 10, 0));
             }
             else
             {
@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A100PPlanPagoId = 0;
                n100PPlanPagoId = false;
-               AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( (decimal)(A100PPlanPagoId), 10, 0));
+               AssignAttri("", false, "A100PPlanPagoId", StringUtil.LTrimStr( A100PPlanPagoId, 10, 0));
             }
             n100PPlanPagoId = (0==A100PPlanPagoId ? true : false);
             A101PPlanPagoDocumentadoFolio = cgiGet( edtPPlanPagoDocumentadoFolio_Internalname);
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
             {
                A102PPlanPagoCuotas = (short)(context.localUtil.CToN( cgiGet( edtPPlanPagoCuotas_Internalname), ",", "."));
                n102PPlanPagoCuotas = false;
-               AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A102PPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( A102PPlanPagoCuotas, 4, 0));
             }
             else
             {
@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A102PPlanPagoCuotas = 0;
                n102PPlanPagoCuotas = false;
-               AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( (decimal)(A102PPlanPagoCuotas), 4, 0));
+               AssignAttri("", false, "A102PPlanPagoCuotas", StringUtil.LTrimStr( A102PPlanPagoCuotas, 4, 0));
             }
             n102PPlanPagoCuotas = (0==A102PPlanPagoCuotas ? true : false);
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoMonto_Internalname), ",", ".") > 999999999999.99m ) ) )
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtPConsultaFechaHora_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A104PConsultaFechaHora = (DateTime)(DateTime.MinValue);
+               A104PConsultaFechaHora = DateTime.MinValue;
                n104PConsultaFechaHora = false;
                AssignAttri("", false, "A104PConsultaFechaHora", context.localUtil.TToC( A104PConsultaFechaHora, 8, 5, 0, 3, "/", ":", " "));
             }
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
             {
                A105PCorredorId = (long)(context.localUtil.CToN( cgiGet( edtPCorredorId_Internalname), ",", "."));
                n105PCorredorId = false;
-               AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( (decimal)(A105PCorredorId), 10, 0));
+               AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( A105PCorredorId, 10, 0));
             }
             else
             {
@@ -229,14 +229,14 @@ namespace GeneXus.Programs {
                wbErr = true;
                A105PCorredorId = 0;
                n105PCorredorId = false;
-               AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( (decimal)(A105PCorredorId), 10, 0));
+               AssignAttri("", false, "A105PCorredorId", StringUtil.LTrimStr( A105PCorredorId, 10, 0));
             }
             n105PCorredorId = (0==A105PCorredorId ? true : false);
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoCantidadCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoCantidadCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
             {
                A106PPlanPagoCantidadCuotas = (short)(context.localUtil.CToN( cgiGet( edtPPlanPagoCantidadCuotas_Internalname), ",", "."));
                n106PPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A106PPlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( A106PPlanPagoCantidadCuotas, 4, 0));
             }
             else
             {
@@ -247,7 +247,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A106PPlanPagoCantidadCuotas = 0;
                n106PPlanPagoCantidadCuotas = false;
-               AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A106PPlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A106PPlanPagoCantidadCuotas", StringUtil.LTrimStr( A106PPlanPagoCantidadCuotas, 4, 0));
             }
             n106PPlanPagoCantidadCuotas = (0==A106PPlanPagoCantidadCuotas ? true : false);
             if ( context.localUtil.VCDate( cgiGet( edtPPlanPagoFecha_Internalname), 2) == 0 )
@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
             {
                A108PPlanPagoDiaVencimientoMes = (short)(context.localUtil.CToN( cgiGet( edtPPlanPagoDiaVencimientoMes_Internalname), ",", "."));
                n108PPlanPagoDiaVencimientoMes = false;
-               AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A108PPlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A108PPlanPagoDiaVencimientoMes, 4, 0));
             }
             else
             {
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A108PPlanPagoDiaVencimientoMes = 0;
                n108PPlanPagoDiaVencimientoMes = false;
-               AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A108PPlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A108PPlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A108PPlanPagoDiaVencimientoMes, 4, 0));
             }
             n108PPlanPagoDiaVencimientoMes = (0==A108PPlanPagoDiaVencimientoMes ? true : false);
             if ( context.localUtil.VCDate( cgiGet( edtPPlanPagoPrimerVencimiento_Internalname), 2) == 0 )
@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
             {
                A126PPlanPagoTasaInteres = (short)(context.localUtil.CToN( cgiGet( edtPPlanPagoTasaInteres_Internalname), ",", "."));
                n126PPlanPagoTasaInteres = false;
-               AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( (decimal)(A126PPlanPagoTasaInteres), 4, 0));
+               AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( A126PPlanPagoTasaInteres, 4, 0));
             }
             else
             {
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A126PPlanPagoTasaInteres = 0;
                n126PPlanPagoTasaInteres = false;
-               AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( (decimal)(A126PPlanPagoTasaInteres), 4, 0));
+               AssignAttri("", false, "A126PPlanPagoTasaInteres", StringUtil.LTrimStr( A126PPlanPagoTasaInteres, 4, 0));
             }
             n126PPlanPagoTasaInteres = (0==A126PPlanPagoTasaInteres ? true : false);
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoInteresTotal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoInteresTotal_Internalname), ",", ".") > 999999999999.99m ) ) )
@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
             {
                A124PPolizaEndosoNumeros = (short)(context.localUtil.CToN( cgiGet( edtPPolizaEndosoNumeros_Internalname), ",", "."));
                n124PPolizaEndosoNumeros = false;
-               AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A124PPolizaEndosoNumeros), 4, 0));
+               AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( A124PPolizaEndosoNumeros, 4, 0));
             }
             else
             {
@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A124PPolizaEndosoNumeros = 0;
                n124PPolizaEndosoNumeros = false;
-               AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( (decimal)(A124PPolizaEndosoNumeros), 4, 0));
+               AssignAttri("", false, "A124PPolizaEndosoNumeros", StringUtil.LTrimStr( A124PPolizaEndosoNumeros, 4, 0));
             }
             n124PPolizaEndosoNumeros = (0==A124PPolizaEndosoNumeros ? true : false);
             if ( ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoMontoCLP_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) && ! ( ( context.localUtil.CToN( cgiGet( edtPPlanPagoMontoCLP_Internalname), ",", ".") > 999999999999.99m ) ) )
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
             {
                A133PTesoreriaPagoFolio = (long)(context.localUtil.CToN( cgiGet( edtPTesoreriaPagoFolio_Internalname), ",", "."));
                n133PTesoreriaPagoFolio = false;
-               AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A133PTesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( A133PTesoreriaPagoFolio, 10, 0));
             }
             else
             {
@@ -499,7 +499,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A133PTesoreriaPagoFolio = 0;
                n133PTesoreriaPagoFolio = false;
-               AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( (decimal)(A133PTesoreriaPagoFolio), 10, 0));
+               AssignAttri("", false, "A133PTesoreriaPagoFolio", StringUtil.LTrimStr( A133PTesoreriaPagoFolio, 10, 0));
             }
             n133PTesoreriaPagoFolio = (0==A133PTesoreriaPagoFolio ? true : false);
             A134PTesoreriaPagoFolioComprobante = cgiGet( edtPTesoreriaPagoFolioComprobante_Internalname);
@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
             {
                A275PFacturaId = (long)(context.localUtil.CToN( cgiGet( edtPFacturaId_Internalname), ",", "."));
                n275PFacturaId = false;
-               AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( (decimal)(A275PFacturaId), 10, 0));
+               AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( A275PFacturaId, 10, 0));
             }
             else
             {
@@ -533,7 +533,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A275PFacturaId = 0;
                n275PFacturaId = false;
-               AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( (decimal)(A275PFacturaId), 10, 0));
+               AssignAttri("", false, "A275PFacturaId", StringUtil.LTrimStr( A275PFacturaId, 10, 0));
             }
             n275PFacturaId = (0==A275PFacturaId ? true : false);
             A276PDocumentoTributarioCodigo = cgiGet( edtPDocumentoTributarioCodigo_Internalname);
@@ -574,7 +574,7 @@ namespace GeneXus.Programs {
             {
                A281PContratanteId = (long)(context.localUtil.CToN( cgiGet( edtPContratanteId_Internalname), ",", "."));
                n281PContratanteId = false;
-               AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( (decimal)(A281PContratanteId), 10, 0));
+               AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( A281PContratanteId, 10, 0));
             }
             else
             {
@@ -585,7 +585,7 @@ namespace GeneXus.Programs {
                wbErr = true;
                A281PContratanteId = 0;
                n281PContratanteId = false;
-               AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( (decimal)(A281PContratanteId), 10, 0));
+               AssignAttri("", false, "A281PContratanteId", StringUtil.LTrimStr( A281PContratanteId, 10, 0));
             }
             n281PContratanteId = (0==A281PContratanteId ? true : false);
             A282PMonedaCodigo = cgiGet( edtPMonedaCodigo_Internalname);
@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
             cmbPPolizaTipoDocumentacion.CurrentValue = cgiGet( cmbPPolizaTipoDocumentacion_Internalname);
             A287PPolizaTipoDocumentacion = (short)(NumberUtil.Val( cgiGet( cmbPPolizaTipoDocumentacion_Internalname), "."));
             n287PPolizaTipoDocumentacion = false;
-            AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( (decimal)(A287PPolizaTipoDocumentacion), 1, 0));
+            AssignAttri("", false, "A287PPolizaTipoDocumentacion", StringUtil.Str( A287PPolizaTipoDocumentacion, 1, 0));
             n287PPolizaTipoDocumentacion = (0==A287PPolizaTipoDocumentacion ? true : false);
             A288PPolizaProvisoria = StringUtil.StrToBool( cgiGet( chkPPolizaProvisoria_Internalname));
             n288PPolizaProvisoria = false;
@@ -625,7 +625,7 @@ namespace GeneXus.Programs {
             cmbPPolizaEstado.CurrentValue = cgiGet( cmbPPolizaEstado_Internalname);
             A290PPolizaEstado = (short)(NumberUtil.Val( cgiGet( cmbPPolizaEstado_Internalname), "."));
             n290PPolizaEstado = false;
-            AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( (decimal)(A290PPolizaEstado), 1, 0));
+            AssignAttri("", false, "A290PPolizaEstado", StringUtil.Str( A290PPolizaEstado, 1, 0));
             n290PPolizaEstado = (0==A290PPolizaEstado ? true : false);
             GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
             standaloneNotModal( ) ;
@@ -638,7 +638,7 @@ namespace GeneXus.Programs {
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);
                A98PCPolizaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( (decimal)(A98PCPolizaId), 10, 0));
+               AssignAttri("", false, "A98PCPolizaId", StringUtil.LTrimStr( A98PCPolizaId, 10, 0));
                getEqualNoModal( ) ;
                Gx_mode = "DSP";
                AssignAttri("", false, "Gx_mode", Gx_mode);
