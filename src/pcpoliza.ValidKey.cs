@@ -23,8 +23,6 @@ namespace GeneXus.Programs
          return true ;
       }
 
-		#region Workwith
-
 		public void Valid_Pcpolizaid( )
       {
          A290PPolizaEstado = (short)(NumberUtil.Val( cmbPPolizaEstado.CurrentValue, "."));
@@ -189,7 +187,5 @@ namespace GeneXus.Programs
          AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
          SendCloseFormHiddens( ) ;
       }
-
-		#endregion
 	}
 }
