@@ -4,6 +4,7 @@
  */
 using System;
 using System.Data;
+using System.Linq;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public class pcpoliza__default : DataStoreHelperBase
@@ -34,19 +35,8 @@ namespace GeneXus.Programs {
             new ParDef("@PPolizaRenovacion", DbType.Boolean, true), new ParDef("@PPolizaCoaseguro", DbType.Boolean, true), new ParDef("@PPolizaTipoDocumentacion", DbType.Int16, true),
             new ParDef("@PPolizaProvisoria", DbType.Boolean, true), new ParDef("@PPolizaParticipacion", DbType.String, true), new ParDef("@PPolizaEstado", DbType.Int16, true)
          };
-         string columns = "PPlanPagoId, PPlanPagoDocumentadoFolio, PPlanPagoCuotas, PPlanPagoMonto, "
-            + "PConsultaFechaHora, PCorredorId, PPlanPagoCantidadCuotas, PPlanPagoFecha, "
-            + "PPlanPagoDiaVencimientoMes, PPlanPagoPrimerVencimiento, PFormaPagoPlanCodigo, "
-            + "PFormaPagoPlanDescripcion, PPlanPagoTasaInteres, PPlanPagoInteresTotal, "
-            + "PPlanPagoMontoFinal, PMonedaPlanPagoCodigo, PMonedaPlanPagoDescripcion, "
-            + "PPlanPagoDocumentado, PPlanPagoFolio, PPlanPagoVigenciaDesde, PPlanPagoVigenciaHasta, "
-            + "PContratanteCodIdentificador, PContratanteNombreCompleto, PPolizaNumero, "
-            + "PPolizaEndosoNumeros, PPlanPagoMontoCLP, PPolizaFechaEmision, PTesoreriaPagoFolio, "
-            + "PTesoreriaPagoFolioComprobante, PPlanPagoDocumentadoDesc, PPolizaReaseguroFacultativo, "
-            + "PEstadoComprobantePago, PFacturaId, PDocumentoTributarioCodigo, PFacturaFolioTributario, "
-            + "PNroPropuesta, PTipoEndosoNombre, PPolizaEndosoMonto, PContratanteId, PMonedaCodigo, "
-            + "PCorredorCodIdentificador, PCorredorNombre, PPolizaRenovacion, PPolizaCoaseguro, "
-            + "PPolizaTipoDocumentacion, PPolizaProvisoria, PPolizaParticipacion, PPolizaEstado";
+         /* The columns of a row after its key, named as the parameters that write them. */
+         string columns = string.Join(", ", prmT00078.Select(p => p.Name.Substring(1)));
          ParDef[] prmT00079 = new ParDef[prmT00078.Length + 1];
          prmT00078.CopyTo(prmT00079, 0);
          prmT00079[prmT00078.Length] = prmKey[0];
@@ -58,50 +48,9 @@ namespace GeneXus.Programs {
             new Cursor("T00075", "SELECT PCPolizaId FROM PCPoliza WHERE PCPolizaId = @PCPolizaId", prmKey),
             new Cursor("T00076", "SELECT PCPolizaId FROM PCPoliza WHERE PCPolizaId > @PCPolizaId ORDER BY PCPolizaId LIMIT 1", prmKey),
             new Cursor("T00077", "SELECT PCPolizaId FROM PCPoliza WHERE PCPolizaId < @PCPolizaId ORDER BY PCPolizaId DESC LIMIT 1", prmKey),
-            new Cursor("T00078", "INSERT INTO PCPoliza(" + columns + ") VALUES(" + "@PPlanPagoId, @PPlanPagoDocumentadoFolio, @PPlanPagoCuotas, @PPlanPagoMonto, "
-            + "@PConsultaFechaHora, @PCorredorId, @PPlanPagoCantidadCuotas, @PPlanPagoFecha, "
-            + "@PPlanPagoDiaVencimientoMes, @PPlanPagoPrimerVencimiento, @PFormaPagoPlanCodigo, "
-            + "@PFormaPagoPlanDescripcion, @PPlanPagoTasaInteres, @PPlanPagoInteresTotal, "
-            + "@PPlanPagoMontoFinal, @PMonedaPlanPagoCodigo, @PMonedaPlanPagoDescripcion, "
-            + "@PPlanPagoDocumentado, @PPlanPagoFolio, @PPlanPagoVigenciaDesde, @PPlanPagoVigenciaHasta, "
-            + "@PContratanteCodIdentificador, @PContratanteNombreCompleto, @PPolizaNumero, "
-            + "@PPolizaEndosoNumeros, @PPlanPagoMontoCLP, @PPolizaFechaEmision, @PTesoreriaPagoFolio, "
-            + "@PTesoreriaPagoFolioComprobante, @PPlanPagoDocumentadoDesc, @PPolizaReaseguroFacultativo, "
-            + "@PEstadoComprobantePago, @PFacturaId, @PDocumentoTributarioCodigo, "
-            + "@PFacturaFolioTributario, @PNroPropuesta, @PTipoEndosoNombre, @PPolizaEndosoMonto, "
-            + "@PContratanteId, @PMonedaCodigo, @PCorredorCodIdentificador, @PCorredorNombre, "
-            + "@PPolizaRenovacion, @PPolizaCoaseguro, @PPolizaTipoDocumentacion, @PPolizaProvisoria, "
-            + "@PPolizaParticipacion, @PPolizaEstado" + ") RETURNING PCPolizaId", prmT00078),
-            new Cursor("T00079", "UPDATE PCPoliza SET " + "PPlanPagoId=@PPlanPagoId, PPlanPagoDocumentadoFolio=@PPlanPagoDocumentadoFolio, "
-            + "PPlanPagoCuotas=@PPlanPagoCuotas, PPlanPagoMonto=@PPlanPagoMonto, "
-            + "PConsultaFechaHora=@PConsultaFechaHora, PCorredorId=@PCorredorId, "
-            + "PPlanPagoCantidadCuotas=@PPlanPagoCantidadCuotas, PPlanPagoFecha=@PPlanPagoFecha, "
-            + "PPlanPagoDiaVencimientoMes=@PPlanPagoDiaVencimientoMes, "
-            + "PPlanPagoPrimerVencimiento=@PPlanPagoPrimerVencimiento, "
-            + "PFormaPagoPlanCodigo=@PFormaPagoPlanCodigo, "
-            + "PFormaPagoPlanDescripcion=@PFormaPagoPlanDescripcion, "
-            + "PPlanPagoTasaInteres=@PPlanPagoTasaInteres, PPlanPagoInteresTotal=@PPlanPagoInteresTotal, "
-            + "PPlanPagoMontoFinal=@PPlanPagoMontoFinal, PMonedaPlanPagoCodigo=@PMonedaPlanPagoCodigo, "
-            + "PMonedaPlanPagoDescripcion=@PMonedaPlanPagoDescripcion, "
-            + "PPlanPagoDocumentado=@PPlanPagoDocumentado, PPlanPagoFolio=@PPlanPagoFolio, "
-            + "PPlanPagoVigenciaDesde=@PPlanPagoVigenciaDesde, "
-            + "PPlanPagoVigenciaHasta=@PPlanPagoVigenciaHasta, "
-            + "PContratanteCodIdentificador=@PContratanteCodIdentificador, "
-            + "PContratanteNombreCompleto=@PContratanteNombreCompleto, PPolizaNumero=@PPolizaNumero, "
-            + "PPolizaEndosoNumeros=@PPolizaEndosoNumeros, PPlanPagoMontoCLP=@PPlanPagoMontoCLP, "
-            + "PPolizaFechaEmision=@PPolizaFechaEmision, PTesoreriaPagoFolio=@PTesoreriaPagoFolio, "
-            + "PTesoreriaPagoFolioComprobante=@PTesoreriaPagoFolioComprobante, "
-            + "PPlanPagoDocumentadoDesc=@PPlanPagoDocumentadoDesc, "
-            + "PPolizaReaseguroFacultativo=@PPolizaReaseguroFacultativo, "
-            + "PEstadoComprobantePago=@PEstadoComprobantePago, PFacturaId=@PFacturaId, "
-            + "PDocumentoTributarioCodigo=@PDocumentoTributarioCodigo, "
-            + "PFacturaFolioTributario=@PFacturaFolioTributario, PNroPropuesta=@PNroPropuesta, "
-            + "PTipoEndosoNombre=@PTipoEndosoNombre, PPolizaEndosoMonto=@PPolizaEndosoMonto, "
-            + "PContratanteId=@PContratanteId, PMonedaCodigo=@PMonedaCodigo, "
-            + "PCorredorCodIdentificador=@PCorredorCodIdentificador, PCorredorNombre=@PCorredorNombre, "
-            + "PPolizaRenovacion=@PPolizaRenovacion, PPolizaCoaseguro=@PPolizaCoaseguro, "
-            + "PPolizaTipoDocumentacion=@PPolizaTipoDocumentacion, PPolizaProvisoria=@PPolizaProvisoria, "
-            + "PPolizaParticipacion=@PPolizaParticipacion, PPolizaEstado=@PPolizaEstado" + " WHERE PCPolizaId = @PCPolizaId", prmT00079),
+            new Cursor("T00078", "INSERT INTO PCPoliza(" + columns + ") VALUES(" + string.Join(", ", prmT00078.Select(p => p.Name)) + ") RETURNING PCPolizaId", prmT00078),
+            new Cursor("T00079", "UPDATE PCPoliza SET "
+               + string.Join(", ", prmT00078.Select(p => p.Name.Substring(1) + "=" + p.Name)) + " WHERE PCPolizaId = @PCPolizaId", prmT00079),
             new Cursor("T000710", "DELETE FROM PCPoliza WHERE PCPolizaId = @PCPolizaId", prmKey),
             new Cursor("T000711", "SELECT PCPolizaId FROM PCPoliza ORDER BY PCPolizaId", new ParDef[] {})
          };
